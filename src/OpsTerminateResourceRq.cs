@@ -1,0 +1,40 @@
+namespace OldWebServicesGetResourceCount.ProjectorWebServicesV1
+
+{
+
+    using System;
+
+    using System.CodeDom.Compiler;
+
+    using System.ComponentModel;
+
+    using System.Diagnostics;
+
+    using System.Xml.Serialization;
+
+    [GeneratedCodeAttribute("System.Xml", "4.0.30319.34230")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlType(Namespace = "http://www.cysavan.com/webservices/public/data")]
+    public class OpsTerminateResourceRq : OpsRequest
+    {
+
+        private TerminatedResourceDescriptor[] resourcesField;
+
+        [XmlArrayItem("Resource")]
+        [XmlArray(Order = 0)]
+        public TerminatedResourceDescriptor[] Resources
+        {
+            get
+            {
+                return this.resourcesField;
+            }
+            set
+            {
+                this.resourcesField = value;
+                this.RaisePropertyChanged("Resources");
+            }
+        }
+    }
+}
