@@ -48,6 +48,14 @@ namespace OldWebServicesGetResourceCount.ProjectorWebServicesV1 {
     [System.Diagnostics.DebuggerStepThrough]
     [System.ComponentModel.DesignerCategory("code")]
     [System.Xml.Serialization.XmlType(Namespace = "http://www.opsplanning.com/webservices/public/data")]
+    public class ScheduledTimeoff {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Xml", "4.0.30319.34230")]
+    [System.Serializable]
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.ComponentModel.DesignerCategory("code")]
+    [System.Xml.Serialization.XmlType(Namespace = "http://www.opsplanning.com/webservices/public/data")]
     public class RateRdcCard : System.ComponentModel.INotifyPropertyChanged {
 
         private string cardTypeField;

@@ -1,0 +1,6 @@
+namespace OldWebServicesGetResourceCount.ProjectorWebServicesV1
+{
+    public class FilterItem
+    {
+    }
+}
