@@ -8,9 +8,6 @@ namespace OldWebServicesGetResourceCount.ProjectorWebServicesV1
     {
 
         /// <remarks/>
-        Close = 0,
-
-        /// <remarks/>
-        Purge = 1,
+        Purge = 0,
     }
 }
