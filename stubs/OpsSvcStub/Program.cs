@@ -51,7 +51,7 @@ namespace OpsSvcStub
         // The rows of an operation, as its request's Parameters select them from the data file.
         static XElement Answer(string operation, XElement body, XElement data)
         {
-            var parameters = body.Descendants().Where(e => e.Name.LocalName == "Parameters" && e.Parent.Name.LocalName == "request").Elements();
+            var parameters = body.Descendants().Where(e => e.Name.LocalName == "Parameters" && e.Parent.Name.LocalName == "request").Elements().ToList();
             Func<string, bool> flag = name => parameters.Any(e => e.Name.LocalName == name && (bool)e);
             string list;
             XElement[] rows;
