@@ -9,13 +9,10 @@ class Program
 
         // Sends no filter items; each printed count is the service's own RowCount field, not the
         // length of the returned list.
-        int ws1 = svc.ExportScheduledTimeoff(new FilterItem[0]).RowCount;
-        Console.WriteLine("ws1_TimeOff_dynRaw=" + ws1);
+        Console.WriteLine("ws1_TimeOff_dynRaw=" + svc.ExportScheduledTimeoff(new FilterItem[0]).RowCount);
 
-        int rr = svc.ExportRateAndRdcCards().RowCount;
-        Console.WriteLine("ws1_RateRdcCards_dynRaw=" + rr);
+        Console.WriteLine("ws1_RateRdcCards_dynRaw=" + svc.ExportRateAndRdcCards().RowCount);
 
-        int ws5 = svc.ExportPeriodBookingsRaw().RowCount;
-        Console.WriteLine("ws5_PeriodBookings_dynRaw=" + ws5);
+        Console.WriteLine("ws5_PeriodBookings_dynRaw=" + svc.ExportPeriodBookingsRaw().RowCount);
     }
 }
